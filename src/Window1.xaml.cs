@@ -41,7 +41,7 @@ namespace WpfApplication2
                     Data.Insert(0, new TestData() 
                     {
                         JobID = current.ToString(),
-                        Name = "Name" + (current).ToString(),
+                        Name = "Name" + current.ToString(),
                         Time = DateTime.Now.ToString("hh:mm:ss.fff")
                     });
                 }));
